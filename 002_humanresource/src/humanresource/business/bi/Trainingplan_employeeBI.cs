@@ -1,0 +1,11 @@
+namespace humanresource.business.bi
+{
+	public interface Trainingplan_employeeBI: DefaultTrainingplan_employeeBI
+	{
+		 /// <summary>
+		 /// Returns the employees enrolled in one training plan as a data view.
+		 /// </summary>
+		 System.Data.DataView QueryEmployeesByTrainingPlanID(string trainingplanid);
+		 
+	}
+}

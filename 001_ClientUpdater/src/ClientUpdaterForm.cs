@@ -2,16 +2,17 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using rennenex.util;
-using rennenex.util.zip;
-using rennenex.util.system;
-using rennenex.db;
-using rennenex.business.bi;
-using rennenex.business.bo;
+using xunbang.util;
+using xunbang.util.zip;
+using xunbang.util.system;
+using xunbang.db;
+using xunbang.business.bi;
+using xunbang.business.bo;
 using System.Threading;
 using System.IO;
 using System.Diagnostics;
-using rennenex.business;
+using xunbang.business;
+using HumanResource.Util;
 
 namespace ClientUpdater
 {

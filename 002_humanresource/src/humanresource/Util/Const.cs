@@ -97,6 +97,7 @@ namespace HumanResource.Util
          public const string REPORTPASSWORD = "报表密码";
          public const string REPORTIP = "报表服务器IP";
          public const string REPORTDB = "报表数据库名称";
+         public const string FILELISTXMLPATH = "filelist.xml"; // 升级文件清单：首行为逗号分隔的文件名
     }
 
     public struct QueryName

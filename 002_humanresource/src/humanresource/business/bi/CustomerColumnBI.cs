@@ -1,7 +1,6 @@
 using xunbang.business;
 using xunbang.business.common;
 using System.Data;
-using xunbang.database;
 
 namespace humanresource.business.bi
 {

@@ -7,7 +7,7 @@ namespace humanresource.business.bi
 	/// Wide employee record that combines personal, attendance, card, balance and meal fields in a
 	/// single contract.
 	/// </summary>
-	public interface DefaultEREmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
+	public partial interface DefaultEREmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
 	{
 		#region PROPERTY
 		 string EMP_ID{

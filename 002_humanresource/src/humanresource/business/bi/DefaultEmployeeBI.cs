@@ -6,30 +6,9 @@ namespace humanresource.business.bi
 	/// <summary>
 	/// Main employee contract used by the HR records in this set, keyed by EMPLOYEEID.
 	/// </summary>
-	public interface DefaultEmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
+	public partial interface DefaultEmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
 	{
 		#region PROPERTY
-		 string EMPLOYEEID{
-
-			get;
-
-			set;
-
-		} 
-		 string EMPLOYEENO{
-
-			get;
-
-			set;
-
-		} 
-		 string EMPLOYEENAME{
-
-			get;
-
-			set;
-
-		} 
 		 string ICCARDNO{
 
 			get;
@@ -100,13 +79,6 @@ namespace humanresource.business.bi
 			set;
 
 		} 
-		 string MAJOR{
-
-			get;
-
-			set;
-
-		} 
 		 string DEGREE{
 
 			get;
@@ -121,25 +93,7 @@ namespace humanresource.business.bi
 			set;
 
 		} 
-		 string DEPTID{
-
-			get;
-
-			set;
-
-		} 
 		 string POSITIONNAME{
-
-			get;
-
-			set;
-
-		} 
-		 /// <summary>
-		 /// POSITIONPAY and BASESALARY each come paired with a separate FACTOR field, and all four
-		 /// are strings.
-		 /// </summary>
-		 string POSITIONPAY{
 
 			get;
 
@@ -160,20 +114,6 @@ namespace humanresource.business.bi
 			set;
 
 		} 
-		 string POSITIONTYPE{
-
-			get;
-
-			set;
-
-		} 
-		 string EMPLOYEETYPE{
-
-			get;
-
-			set;
-
-		} 
 		 string STARTDATE{
 
 			get;
@@ -186,27 +126,6 @@ namespace humanresource.business.bi
 		 /// that date.
 		 /// </summary>
 		 string SERVICELENGTH{
-
-			get;
-
-			set;
-
-		} 
-		 string BASESALARY{
-
-			get;
-
-			set;
-
-		} 
-		 string BASESALARYFACTOR{
-
-			get;
-
-			set;
-
-		} 
-		 string MOBILE{
 
 			get;
 
@@ -242,13 +161,6 @@ namespace humanresource.business.bi
 
 		} 
 		 string OTHERCONTACT{
-
-			get;
-
-			set;
-
-		} 
-		 string DESCRIPTION{
 
 			get;
 
@@ -301,13 +213,6 @@ namespace humanresource.business.bi
 
 		} 
 		 string COMPUTERLEVEL{
-
-			get;
-
-			set;
-
-		} 
-		 string FOREIGNLANGUAGE{
 
 			get;
 

@@ -6,7 +6,7 @@ namespace humanresource.business.bi
 	/// <summary>
 	/// Employee record keyed by EMPLID, carrying door, equipment, shift and holiday settings.
 	/// </summary>
-	public interface DefaultHREmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
+	public partial interface DefaultHREmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
 	{
 		#region PROPERTY
 		 string EMPLID{
@@ -24,13 +24,6 @@ namespace humanresource.business.bi
 
 		} 
 		 string CARDID{
-
-			get;
-
-			set;
-
-		} 
-		 string DEPTID{
 
 			get;
 
@@ -199,13 +192,6 @@ namespace humanresource.business.bi
 
 		} 
 		 string TMPID{
-
-			get;
-
-			set;
-
-		} 
-		 string HOMEADDRESS{
 
 			get;
 

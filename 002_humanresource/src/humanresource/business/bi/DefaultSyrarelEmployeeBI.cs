@@ -7,7 +7,7 @@ namespace humanresource.business.bi
 	/// Employee record that shares many field names with DefaultEREmployeeBI but is not identical
 	/// to it.
 	/// </summary>
-	public interface DefaultSyrarelEmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
+	public partial interface DefaultSyrarelEmployeeBI : BusinessInterface, xunbang.business.common.BaseBI
 	{
 		#region PROPERTY
 		 string EMP_ID{

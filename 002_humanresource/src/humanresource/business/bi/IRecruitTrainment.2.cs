@@ -74,7 +74,7 @@ namespace humanresource.business.bi
     /// <summary>
     /// 表示 IEmployee 操作。不要修改此文件。如需要修改请继承此类，先将新写接口文件包含进工程。
     /// </summary>
-    public interface DefaultEmployeeBI : BusinessInterface, BaseBI
+    public partial interface DefaultEmployeeBI : BusinessInterface, BaseBI
     {
         #region 属性
         /// <summary>
@@ -691,7 +691,7 @@ namespace humanresource.business.bi
     /// <summary>
     /// 表示 IEr_employee 操作。不要修改此文件。如需要修改请继承此类，先将新写接口文件包含进工程。
     /// </summary>
-    public interface DefaultEREmployeeBI : BusinessInterface, BaseBI
+    public partial interface DefaultEREmployeeBI : BusinessInterface, BaseBI
     {
         #region 属性
         /// <summary>
@@ -1220,7 +1220,7 @@ namespace humanresource.business.bi
     /// <summary>
     /// 表示 ISyrarelOther_employee 操作。不要修改此文件。如需要修改请继承此类，先将新写接口文件包含进工程。
     /// </summary>
-    public interface DefaultSyrarelEmployeeBI : BusinessInterface, BaseBI
+    public partial interface DefaultSyrarelEmployeeBI : BusinessInterface, BaseBI
     {
         #region 属性
         /// <summary>
@@ -1740,7 +1740,7 @@ namespace humanresource.business.bi
     /// <summary>
     /// 表示 IHREmployee 操作。不要修改此文件。如需要修改请继承此类，先将新写接口文件包含进工程。
     /// </summary>
-    public interface DefaultHREmployeeBI : BusinessInterface, BaseBI
+    public partial interface DefaultHREmployeeBI : BusinessInterface, BaseBI
     {
         #region 属性
         /// <summary>

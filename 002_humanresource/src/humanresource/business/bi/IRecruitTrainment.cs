@@ -381,7 +381,7 @@ namespace humanresource.business.bi
     /// <summary>
     /// 表示 ITraining 操作。
     /// </summary>
-    public interface TrainingBI : DefaultTrainingBI
+    public partial interface TrainingBI : DefaultTrainingBI
     {
     }
     #endregion
@@ -425,7 +425,7 @@ namespace humanresource.business.bi
     /// <summary>
     /// 表示 ITrainingPlan_Employee 操作。
     /// </summary>
-    public interface Trainingplan_employeeBI : DefaultTrainingplan_employeeBI
+    public partial interface Trainingplan_employeeBI : DefaultTrainingplan_employeeBI
     {
     }
     #endregion

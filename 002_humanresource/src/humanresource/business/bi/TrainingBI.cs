@@ -1,6 +1,6 @@
 namespace humanresource.business.bi
 {
-	public interface TrainingBI: DefaultTrainingBI
+	public partial interface TrainingBI: DefaultTrainingBI
 	{
 		 System.Data.DataView QueryByEmployeeID(string employeeid);
 		 

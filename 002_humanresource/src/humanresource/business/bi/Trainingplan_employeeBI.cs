@@ -1,6 +1,6 @@
 namespace humanresource.business.bi
 {
-	public interface Trainingplan_employeeBI: DefaultTrainingplan_employeeBI
+	public partial interface Trainingplan_employeeBI: DefaultTrainingplan_employeeBI
 	{
 		 /// <summary>
 		 /// Returns the employees enrolled in one training plan as a data view.

@@ -7,12 +7,12 @@ using System.Data.Odbc;
 
 
 
-using rennenex.db;
-using rennenex.business;
-using rennenex.business.bi;
-using rennenex.business.bo;
+using xunbang.db;
+using xunbang.business;
+using xunbang.business.bi;
+using xunbang.business.bo;
 using humanresource.business.bi;
-using rennenex.util;
+using xunbang.util;
 
 namespace humanresource.business.bo
 {

@@ -1,7 +1,7 @@
-using rennenex.db;
-using rennenex.business;
-using rennenex.business.bi;
-using rennenex.util;
+using xunbang.db;
+using xunbang.business;
+using xunbang.business.bi;
+using xunbang.util;
 using humanresource.business.bi;
 
 

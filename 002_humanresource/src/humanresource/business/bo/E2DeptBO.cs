@@ -1,11 +1,11 @@
 using System;
 using System.Data;
 
-using rennenex.db;
-using rennenex.business;
-using rennenex.business.bi;
-using rennenex.business.bo;
-using rennenex.util;
+using xunbang.db;
+using xunbang.business;
+using xunbang.business.bi;
+using xunbang.business.bo;
+using xunbang.util;
 using humanresource.business.bi;
 
 namespace humanresource.business.bo

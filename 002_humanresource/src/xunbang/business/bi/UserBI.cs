@@ -1,0 +1,11 @@
+using xunbang.business.common;
+
+namespace xunbang.business.bi
+{
+	/// <summary>
+	/// 系统用户。
+	/// </summary>
+	public interface UserBI : BusinessInterface, BaseBI
+	{
+	}
+}

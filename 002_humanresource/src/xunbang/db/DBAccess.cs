@@ -24,12 +24,17 @@ namespace xunbang.db
 			return sql;
 		}
 
-		private DbCommand CreateCommand(string sql, object[] values)
+		private void Open()
 		{
 			if (_connection.State != ConnectionState.Open)
 			{
 				_connection.Open();
 			}
+		}
+
+		private DbCommand CreateCommand(string sql, object[] values)
+		{
+			Open();
 			DbCommand cmd = _connection.CreateCommand();
 			cmd.CommandText = PrepareSql(sql);
 			cmd.Transaction = _transaction;
@@ -126,10 +131,7 @@ namespace xunbang.db
 		{
 			lock (_lock)
 			{
-				if (_connection.State != ConnectionState.Open)
-				{
-					_connection.Open();
-				}
+				Open();
 				_transaction = _connection.BeginTransaction();
 			}
 		}

@@ -63,7 +63,7 @@ namespace tests
 			{
 				foreach (Form open in Application.OpenForms)
 				{
-					if (open != form)
+					if (open != form && open.Visible)
 					{
 						open.DialogResult = answer;
 						return;
@@ -82,14 +82,16 @@ namespace tests
 			return (T)typeof(ClientUpdaterForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 		}
 
-		[Fact]
-		public void Start_ServerNewer_OffersLocalUpgrade()
+		[Theory]
+		[InlineData("hr.1.1", "hr.1.2")]
+		[InlineData("hr.1.9", "hr.1.10")]
+		public void Start_ServerNewer_OffersLocalUpgrade(string client, string server)
 		{
-			Publish("hr.1.2", "new");
-			Write(VersionFile.FILENAME, "hr.1.1");
+			Publish(server, "new");
+			Write(VersionFile.FILENAME, client);
 			ClientUpdaterForm form = Start(DialogResult.No);
 			Assert.True(form.Visible);
-			Assert.Equal("hr.1.2", Field<Label>(form, "txtNewVersion").Text);
+			Assert.Equal(server, Field<Label>(form, "txtNewVersion").Text);
 			Assert.True(Field<Button>(form, "btnOk").Enabled);
 			form.Close();
 		}
@@ -143,10 +145,11 @@ namespace tests
 		{
 			Publish("hr.1.2", "x");
 			Publish("hr.1.3", "x");
+			Publish("hr.1.10", "x");
 			Publish("hr.2.9", "x");
 			Publish("crm.1.9", "x");
 			VersionBO versions = new VersionBO();
-			Assert.Equal("hr.1.3", versions.GetMaxVersionNO("hr", "1"));
+			Assert.Equal("hr.1.10", versions.GetMaxVersionNO("hr", "1"));
 			Assert.Equal("hr.2.9", versions.GetMaxVersionNO("hr", "2"));
 			Assert.Equal("", versions.GetMaxVersionNO("hr", "3"));
 		}

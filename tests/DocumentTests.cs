@@ -41,11 +41,13 @@ namespace tests
 			string file = Path.GetTempFileName();
 			File.WriteAllText(file, "scan");
 			Assert.False(read.UpdateFromFile(file));
+			Assert.False(read.UpdateFromFile(file + ".missing"));
+			Assert.False(File.Exists(file + ".missing"));
 			Assert.Null(read.SaveFileTo(Path.GetTempPath()));
 			Assert.False(read.SetEmployeeImage(new byte[] { 1, 2 }));
 			Assert.Null(read.QueryByCondition(null));
 			Assert.Equal(-1, read.GetCountByCondition(null));
-			Assert.Equal(5, errors.Count);
+			Assert.Equal(6, errors.Count);
 			File.Delete(file);
 		}
 

@@ -254,7 +254,7 @@ namespace ClientUpdater
 			
 			string newVersionno=_versionbi.GetMaxVersionNO(soft, versionno);
 			txtNewVersion.Text=newVersionno;
-			if (txtNewVersion.Text.CompareTo(txtCurrentVersion.Text)>0) 
+			if (VersionFile.Compare(txtNewVersion.Text, txtCurrentVersion.Text)>0) 
 			{
 				this.btnUpdateServer.Visible=false;
 				this.btnOk.Enabled=true;
@@ -263,7 +263,7 @@ namespace ClientUpdater
 			else
 			{
 				if (File.Exists(ParamName.FILELISTXMLPATH) 
-					&& txtNewVersion.Text.CompareTo(txtCurrentVersion.Text)<0) 
+					&& VersionFile.Compare(txtNewVersion.Text, txtCurrentVersion.Text)<0) 
 				{
 					this.Visible=true;
 					if (MessageBox.Show("客户端已经升级了版本，是否更新到服务器，让所有其它客户端同步更新？","提示", MessageBoxButtons.YesNo)==DialogResult.Yes)

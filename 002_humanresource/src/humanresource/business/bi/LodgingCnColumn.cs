@@ -14,8 +14,8 @@ namespace humanresource.business.bi
 		public const string EMPLOYEENAME = "员工姓名";
 		public const string EMPLOYEEID = "员工编号";
 		public const string DEPTID = "部门编号";
-		public const string HONOR = "设备";
-		public const string EQUIPMENT = "荣誉";
+		public const string HONOR = "荣誉";
+		public const string EQUIPMENT = "设备";
 		public const string DESCRIPTION = "备注";
 		public const string ROOMID = "房编号";
 		public const string DEPTNAME = "部门名称";

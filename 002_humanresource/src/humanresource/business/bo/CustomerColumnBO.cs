@@ -460,6 +460,7 @@ namespace humanresource.business.bo
 			catch(Exception e)
 			{
                 DBAccessFactory.GetDBAccess().EndTransaction(false);
+				dv.RowStateFilter = DataViewRowState.CurrentRows;
 				result = false;
                 this.ProcessException(base64.a.j(""), e.Message + base64.a.j("OgAsew==") + i + base64.a.j("YWewi1Vf"));
 			}

@@ -125,39 +125,44 @@ namespace humanresource.business.bo
                         FILENAME = strPath;
                     }
 
-                    FileStream fs = new FileStream(strPath, FileMode.OpenOrCreate, FileAccess.Read);
-                    byte[] imgarray = new byte[fs.Length];
-                    fs.Read(imgarray, 0, (int)fs.Length);
-                    fs.Close();
+                    byte[] imgarray;
+                    using (FileStream fs = new FileStream(strPath, FileMode.Open, FileAccess.Read))
+                    {
+                        imgarray = new byte[fs.Length];
+                        fs.Read(imgarray, 0, (int)fs.Length);
+                    }
 
                     String sConnectionString = ABusinessParams.BusinessParams.ConnectionString;
                     String sSQL = Resources.getKey("dQBwAGQAYQB0AGUAIAB0AF8AZABvAGMAdQBtAGUAbgB0ACAAcwBlAHQAIABmAGkAbABlAG4AYQBtAGUAPQAnAA==") + EscapeSql(FILENAME) + Resources.getKey("JwAsAGMAaABhAG4AZwBlAGQAYQB0AGUAPQAnAA==") + DateTime.Now.ToString(Resources.getKey("eQB5AHkAeQAtAE0ATQAtAGQAZAA=")) + Resources.getKey("JwAgAHcAaABlAHIAZQAgAGQAbwBjAHUAbQBlAG4AdABpAGQAPQAn") + EscapeSql(DOCUMENTID) + Resources.getKey("JwA=");
                     if (ABusinessParams.BusinessParams.DBType.Equals(0))
                     {
-                        OleDbConnection cnt = new OleDbConnection(sConnectionString);
-                        cnt.Open();
-                        OleDbCommand cmd = new OleDbCommand(sSQL, cnt);
-                        cmd.Parameters.Add(Resources.getKey(""), imgarray);
-                        cmd.ExecuteNonQuery();
-                        cnt.Close();
+                        using (OleDbConnection cnt = new OleDbConnection(sConnectionString))
+                        {
+                            cnt.Open();
+                            OleDbCommand cmd = new OleDbCommand(sSQL, cnt);
+                            cmd.Parameters.Add(Resources.getKey(""), imgarray);
+                            cmd.ExecuteNonQuery();
+                        }
                     }
                     else if (ABusinessParams.BusinessParams.DBType.Equals(1))
                     {
-                        SqlConnection cnt = new SqlConnection(sConnectionString);
-                        cnt.Open();
-                        SqlCommand cmd = new SqlCommand(sSQL, cnt);
-                        cmd.Parameters.Add(Resources.getKey(""), imgarray);
-                        cmd.ExecuteNonQuery();
-                        cnt.Close();
+                        using (SqlConnection cnt = new SqlConnection(sConnectionString))
+                        {
+                            cnt.Open();
+                            SqlCommand cmd = new SqlCommand(sSQL, cnt);
+                            cmd.Parameters.Add(Resources.getKey(""), imgarray);
+                            cmd.ExecuteNonQuery();
+                        }
                     }
                     else if (ABusinessParams.BusinessParams.DBType.Equals(2))
                     {
-                        OdbcConnection cnt = new OdbcConnection(sConnectionString);
-                        cnt.Open();
-                        OdbcCommand cmd = new OdbcCommand(sSQL, cnt);
-                        cmd.Parameters.Add(Resources.getKey(""), imgarray);
-                        cmd.ExecuteNonQuery();
-                        cnt.Close();
+                        using (OdbcConnection cnt = new OdbcConnection(sConnectionString))
+                        {
+                            cnt.Open();
+                            OdbcCommand cmd = new OdbcCommand(sSQL, cnt);
+                            cmd.Parameters.Add(Resources.getKey(""), imgarray);
+                            cmd.ExecuteNonQuery();
+                        }
                     }
 
                     b = true;
@@ -321,11 +326,12 @@ namespace humanresource.business.bo
                             File.Delete(path);
                         }
 
-                        FileStream fs = File.Create(path);
-                        Copy(ms, fs);
+                        using (FileStream fs = File.Create(path))
+                        {
+                            Copy(ms, fs);
+                        }
 
                         ms.Close();
-                        fs.Close();
                         return path;
                     }
                     this.ProcessException(Resources.getKey(""), Resources.getKey(""));
@@ -379,11 +385,12 @@ namespace humanresource.business.bo
                             File.Delete(path);
                         }
 
-                        FileStream fs = File.Create(path);
-                        Copy(ms, fs);
+                        using (FileStream fs = File.Create(path))
+                        {
+                            Copy(ms, fs);
+                        }
 
                         ms.Close();
-                        fs.Close();
                         return path;
                     }
                     this.ProcessException(Resources.getKey(""), Resources.getKey(""));
@@ -438,37 +445,40 @@ namespace humanresource.business.bo
                 String sSQL = Resources.getKey("dQBwAGQAYQB0AGUAIAB0AF8AZABvAGMAdQBtAGUAbgB0ACAAcwBlAHQAIABzAG8AdQByAGMAZQBmAGkAbABlAD0AQABwAGgAbwB0AG8AIAB3AGgAZQByAGUAIABkAG8AYwB1AG0AZQBuAHQAaQBkAD0AJwA=") + EscapeSql(DOCUMENTID) + Resources.getKey("JwA=");
                 if (ABusinessParams.BusinessParams.DBType.Equals(0))
                 {
-                    OleDbConnection cnt = new OleDbConnection(sConnectionString);
-                    cnt.Open();
-                    OleDbCommand cmd = new OleDbCommand(sSQL, cnt);
-                    cmd.Parameters.Add(Resources.getKey(""), imgarray);
-                    cmd.ExecuteNonQuery();
-                    cnt.Close();
+                    using (OleDbConnection cnt = new OleDbConnection(sConnectionString))
+                    {
+                        cnt.Open();
+                        OleDbCommand cmd = new OleDbCommand(sSQL, cnt);
+                        cmd.Parameters.Add(Resources.getKey(""), imgarray);
+                        cmd.ExecuteNonQuery();
+                    }
                 }
                 else if (ABusinessParams.BusinessParams.DBType.Equals(1))
                 {
-                    SqlConnection cnt = new SqlConnection(sConnectionString);
-                    cnt.Open();
-                    SqlCommand cmd = new SqlCommand(sSQL, cnt);
-                    if (imgarray != null)
+                    using (SqlConnection cnt = new SqlConnection(sConnectionString))
                     {
-                        cmd.Parameters.Add(new SqlParameter("@photo", SqlDbType.Image)).Value = imgarray;
+                        cnt.Open();
+                        SqlCommand cmd = new SqlCommand(sSQL, cnt);
+                        if (imgarray != null)
+                        {
+                            cmd.Parameters.Add(new SqlParameter("@photo", SqlDbType.Image)).Value = imgarray;
+                        }
+                        else
+                        {
+                            cmd.Parameters.Add(new SqlParameter("@photo", SqlDbType.Image)).Value = DBNull.Value;
+                        }
+                        cmd.ExecuteNonQuery();
                     }
-                    else
-                    {
-                        cmd.Parameters.Add(new SqlParameter("@photo", SqlDbType.Image)).Value = DBNull.Value;
-                    }
-                    cmd.ExecuteNonQuery();
-                    cnt.Close();
                 }
                 else if (ABusinessParams.BusinessParams.DBType.Equals(2))
                 {
-                    OdbcConnection cnt = new OdbcConnection(sConnectionString);
-                    cnt.Open();
-                    OdbcCommand cmd = new OdbcCommand(sSQL, cnt);
-                    cmd.Parameters.Add(Resources.getKey(""), imgarray);
-                    cmd.ExecuteNonQuery();
-                    cnt.Close();
+                    using (OdbcConnection cnt = new OdbcConnection(sConnectionString))
+                    {
+                        cnt.Open();
+                        OdbcCommand cmd = new OdbcCommand(sSQL, cnt);
+                        cmd.Parameters.Add(Resources.getKey(""), imgarray);
+                        cmd.ExecuteNonQuery();
+                    }
                 }
                 blnRe = true;
             }

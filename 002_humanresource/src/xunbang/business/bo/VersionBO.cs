@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using xunbang.business.bi;
 using xunbang.db;
+using xunbang.util;
 
 namespace xunbang.business.bo
 {
@@ -24,7 +25,7 @@ namespace xunbang.business.bo
 				foreach (DataRowView row in dv)
 				{
 					string versionNo = row[0].ToString();
-					if (versionNo.StartsWith(prefix) && versionNo.CompareTo(max) > 0)
+					if (versionNo.StartsWith(prefix) && VersionFile.Compare(versionNo, max) > 0)
 					{
 						max = versionNo;
 					}

@@ -54,12 +54,12 @@ namespace humanresource.business.bo
 				{
 					maxsondeptid=erdeptid+Resources.getKey("MAAwAA==");
 				}
-				String  zhi="";
+				String  format="";
 				for(int i=0;i<maxsondeptid.Length;i++)
 				{
-					zhi+=Resources.getKey("MAA=");
+					format+=Resources.getKey("MAA=");
 				}
-				_deptbi.NewID=(int.Parse(maxsondeptid)+1).ToString(zhi) ;
+				_deptbi.NewID=(int.Parse(maxsondeptid)+1).ToString(format) ;
 				
 				_deptbi.Insert();
 				return true;
@@ -85,7 +85,7 @@ namespace humanresource.business.bo
 			{
 				if(base.PARENTDEPTID!=null)
 				{
-					String ff=null;
+					String newdeptid=null;
 					if(deptbi.PARENTDEPTID!=base.PARENTDEPTID)
 					{
 						//移动部门
@@ -95,18 +95,17 @@ namespace humanresource.business.bo
 						{
 							maxsondeptid=erdeptid+Resources.getKey("MAAwAA==");
 						}
-						String  zhi="";
+						String  format="";
 						for(int i=0;i<maxsondeptid.Length;i++)
 						{
-							zhi+=Resources.getKey("MAA=");
+							format+=Resources.getKey("MAA=");
 						}
-						ff=(int.Parse(maxsondeptid)+1).ToString(zhi);
+						newdeptid=(int.Parse(maxsondeptid)+1).ToString(format);
 						string deptid=_deptbi.GetERDeptIDByID(base.DEPTID);
-						_eremployeebi.ChangeDeptID(deptid,ff);
-						_deptbi.UpdateIDs(deptid,ff);//这样就同时更改了他的下属部门的ID
+						_eremployeebi.ChangeDeptID(deptid,newdeptid);
+						_deptbi.UpdateIDs(deptid,newdeptid);//这样就同时更改了他的下属部门的ID
 					}
-					string newname=base.DEPTNAME;
-					_deptbi.UpdateName(base.DEPTID,newname);//这样改变了他的下属部门的名字
+					_deptbi.UpdateName(base.DEPTID,base.DEPTNAME);//这样改变了他的下属部门的名字
 					
 					
 

@@ -416,9 +416,7 @@ namespace humanresource.business.bo
                 {
                     if (values[1] != null && values[1].ToString().Length > 0)
                     {
-                        Byte[] imgarray = new Byte[values[1].ToString().Length];
-                        imgarray = (Byte[])values[1];
-                        return imgarray;
+                        return (Byte[])values[1];
                     }
                     return null;
                 }

@@ -158,8 +158,7 @@ namespace humanresource.business.bo
 				{
                     columnDatatype = base64.a.j("dgBhAHIAYwBoAGEAcgAoADUAMAAwADAAKQA=");
 				}
-				string strsql = string.Empty;
-                strsql = base64.a.j("IAAgAGEAbAB0AGUAcgAgAHQAYQBiAGwAZQAgAHQAXwBjAHUAcwB0AG8AbQBlAHIAYwBvAGwAdQBtAG4AIABhAGwAdABlAHIAIABjAG8AbAB1AG0AbgAgAA==") + columnname + base64.a.j("IAA=") + columnDatatype;
+                string strsql = base64.a.j("IAAgAGEAbAB0AGUAcgAgAHQAYQBiAGwAZQAgAHQAXwBjAHUAcwB0AG8AbQBlAHIAYwBvAGwAdQBtAG4AIABhAGwAdABlAHIAIABjAG8AbAB1AG0AbgAgAA==") + columnname + base64.a.j("IAA=") + columnDatatype;
                 DBAccessFactory.GetDBAccess(null).ExecNonQuery(strsql);
 				reusult = true;
 			}
@@ -195,7 +194,7 @@ namespace humanresource.business.bo
 							fetchrownum ++;
 						}
 					}
-					id_str = id_str.Remove(id_str.Length-1,1).ToString();
+					id_str = id_str.Remove(id_str.Length-1,1);
                     string strSql = base64.a.j("") + id_str + base64.a.j("KQA=");
                     DBAccessFactory.GetDBAccess(null).ExecNonQuery(strSql);
 				}
@@ -298,8 +297,7 @@ namespace humanresource.business.bo
 		/// </summary>
 		public DataView GatTableStructure()
 		{
-            DataView dv = this._dbcolumnbi.QueryByDBObjectname(base64.a.j("dABfAGMAdQBzAHQAbwBtAGUAcgBjAG8AbAB1AG0AbgA="));
-			return dv;
+            return this._dbcolumnbi.QueryByDBObjectname(base64.a.j("dABfAGMAdQBzAHQAbwBtAGUAcgBjAG8AbAB1AG0AbgA="));
 		}
 
 		/// <summary>

@@ -37,7 +37,7 @@ namespace ClientUpdater
 		private string versionno;
 		private string smallversion;
 		private string[] _filenames;
-		private bool _bDownloaded=false;
+		private bool _bFinished=false;
 		private bool _bSuccess=false;
 		private Thread thread;
 
@@ -215,13 +215,13 @@ namespace ClientUpdater
 		private void DownloadFiles()
 		{
 			_bSuccess=_updatefilebi.DownloadFilesByVersionNo(this.txtNewVersion.Text, null);
-			_bDownloaded=true;
+			_bFinished=true;
 		}
 
 		private void UploadFiles()
 		{
 			this._bSuccess=this._updatefilebi.UpdateServerVersionNo(this.txtCurrentVersion.Text, new string[]{"updatefiles"});
-			_bDownloaded=true;
+			_bFinished=true;
 		}		
 
 		#region 事件响应
@@ -291,7 +291,7 @@ namespace ClientUpdater
 				thread.Start();
 
 				int i=0;
-				while(!_bDownloaded)
+				while(!_bFinished)
 				{
 					if (i==0)
 						this.txtStatus.Text="正在更新.";
@@ -371,7 +371,7 @@ namespace ClientUpdater
 					thread.Start();
 
 					int i=0;
-					while(!_bDownloaded)
+					while(!_bFinished)
 					{
 						if (i==0)
 							this.txtStatus.Text="正在更新.";
